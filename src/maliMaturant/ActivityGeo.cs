@@ -7,9 +7,9 @@ using Android.Widget;
 using Android.OS;
 using Java.Interop;
 using System.IO;
-using testovi.Resources.GeografijaDB;
+using static testovi.Resources.GeografijaDB;
 using SQLite;
-using testovi.Resources.MainDB;
+using static testovi.Resources.MainDB;
 
 namespace maliMaturant
 {

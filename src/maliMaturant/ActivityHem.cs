@@ -1,7 +1,6 @@
 using SQLite;
 using Android.App;
 using Android.Content;
-using Android.Content.Res;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -67,8 +66,8 @@ namespace maliMaturant
 			Main main = conn2.Get<Main> (7);
 			int q = main.qNumber;
 
-			// Wraps after question 38. A stored 39 becomes 1, both in the database and locally.
-			if(q > 38){
+			// Wraps after question 37. A stored 38 becomes 1, both in the database and locally.
+			if(q > 37){
 				Main me = new Main ();
 				me.qNumber = 1;
 				// The row is rewritten from a new object holding only Id and qNumber.
@@ -77,7 +76,7 @@ namespace maliMaturant
 				q = 1;
 			}
 			Console.WriteLine ("qNumber is: " + q);
-			// The counter is the key into hemija.db3, so row ids 1 to 38 must exist, or Get
+			// The counter is the key into hemija.db3, so row ids 1 to 37 must exist, or Get
 			// throws.
 			testovi.Resources.HemijaDB.Hemija h = conn.Get<testovi.Resources.HemijaDB.Hemija> (q);
 			if (field == 1) {

@@ -1,7 +1,6 @@
 using SQLite;
 using Android.App;
 using Android.Content;
-using Android.Content.Res;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;

@@ -7,8 +7,8 @@ using Android.Views;
 using SQLite;
 using Android.Content;
 
-using testovi.Resources.MainDB;
-using testovi.Resources.KombinovaniDB;
+using static testovi.Resources.MainDB;
+using static testovi.Resources.KombinovaniDB;
 
 using Environment = System.Environment;
 

@@ -8,8 +8,8 @@ using Android.Views;
 using Android.Widget;
 using System.IO;
 using SQLite;
-using testovi.Resources.MainDB;
-using testovi.Resources.MatematikaDB;
+using static testovi.Resources.MainDB;
+using static testovi.Resources.MatematikaDB;
 
 namespace maliMaturant
 {

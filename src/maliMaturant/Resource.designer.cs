@@ -28,6 +28,9 @@ public partial class Resource {
         // aapt resource value: 0x7f020000
         public const int bioButton = 2130837504;
 
+        // aapt resource value: 0x7f02002e
+        public const int empty = 2130837550;
+
         // aapt resource value: 0x7f020001
         public const int f304 = 2130837505;
 
@@ -51,6 +54,30 @@ public partial class Resource {
 
         // aapt resource value: 0x7f020008
         public const int f379 = 2130837512;
+
+        // aapt resource value: 0x7f020038
+        public const int fiz_13 = 2130837560;
+
+        // aapt resource value: 0x7f020039
+        public const int fiz_14 = 2130837561;
+
+        // aapt resource value: 0x7f02003a
+        public const int fiz_20 = 2130837562;
+
+        // aapt resource value: 0x7f02003b
+        public const int fiz_22 = 2130837563;
+
+        // aapt resource value: 0x7f02003c
+        public const int fiz_44 = 2130837564;
+
+        // aapt resource value: 0x7f02003d
+        public const int fiz_46 = 2130837565;
+
+        // aapt resource value: 0x7f02003e
+        public const int fiz_47 = 2130837566;
+
+        // aapt resource value: 0x7f020037
+        public const int fiz_9 = 2130837559;
 
         // aapt resource value: 0x7f020009
         public const int fizButton = 2130837513;
@@ -85,6 +112,9 @@ public partial class Resource {
         // aapt resource value: 0x7f020013
         public const int i288 = 2130837523;
 
+        // aapt resource value: 0x7f02002d
+        public const int icon = 2130837549;
+
         // aapt resource value: 0x7f020014
         public const int Icon = 2130837524;
 
@@ -111,6 +141,27 @@ public partial class Resource {
 
         // aapt resource value: 0x7f02001c
         public const int infoButton = 2130837532;
+
+        // aapt resource value: 0x7f020030
+        public const int ist1 = 2130837552;
+
+        // aapt resource value: 0x7f020031
+        public const int ist2 = 2130837553;
+
+        // aapt resource value: 0x7f020032
+        public const int ist3 = 2130837554;
+
+        // aapt resource value: 0x7f020033
+        public const int ist4 = 2130837555;
+
+        // aapt resource value: 0x7f020034
+        public const int ist5 = 2130837556;
+
+        // aapt resource value: 0x7f020035
+        public const int ist6 = 2130837557;
+
+        // aapt resource value: 0x7f020036
+        public const int ist7 = 2130837558;
 
         // aapt resource value: 0x7f02001d
         public const int istButton = 2130837533;
@@ -139,8 +190,44 @@ public partial class Resource {
         // aapt resource value: 0x7f020025
         public const int m437 = 2130837541;
 
+        // aapt resource value: 0x7f02003f
+        public const int mat_graph_slika1 = 2130837567;
+
+        // aapt resource value: 0x7f020048
+        public const int mat_graph_slika10 = 2130837576;
+
+        // aapt resource value: 0x7f020049
+        public const int mat_graph_slika11 = 2130837577;
+
+        // aapt resource value: 0x7f020040
+        public const int mat_graph_slika2 = 2130837568;
+
+        // aapt resource value: 0x7f020041
+        public const int mat_graph_slika3 = 2130837569;
+
+        // aapt resource value: 0x7f020042
+        public const int mat_graph_slika4 = 2130837570;
+
+        // aapt resource value: 0x7f020043
+        public const int mat_graph_slika5 = 2130837571;
+
+        // aapt resource value: 0x7f020044
+        public const int mat_graph_slika6 = 2130837572;
+
+        // aapt resource value: 0x7f020045
+        public const int mat_graph_slika7 = 2130837573;
+
+        // aapt resource value: 0x7f020046
+        public const int mat_graph_slika8 = 2130837574;
+
+        // aapt resource value: 0x7f020047
+        public const int mat_graph_slika9 = 2130837575;
+
         // aapt resource value: 0x7f020026
         public const int matButton = 2130837542;
+
+        // aapt resource value: 0x7f02002f
+        public const int page = 2130837551;
 
         // aapt resource value: 0x7f020027
         public const int s126 = 2130837543;
@@ -156,6 +243,18 @@ public partial class Resource {
 
         // aapt resource value: 0x7f02002b
         public const int srpButton = 2130837547;
+
+        // aapt resource value: 0x7f02004a
+        public const int srpski_graph_slika1 = 2130837578;
+
+        // aapt resource value: 0x7f02004b
+        public const int srpski_graph_slika2 = 2130837579;
+
+        // aapt resource value: 0x7f02004c
+        public const int srpski_graph_slika3 = 2130837580;
+
+        // aapt resource value: 0x7f02004d
+        public const int srpski_graph_slika4 = 2130837581;
 
         // aapt resource value: 0x7f02002c
         public const int zeroimg = 2130837548;
@@ -173,17 +272,53 @@ public partial class Resource {
         // aapt resource value: 0x7f050006
         public const int LinearLayout1 = 2131099654;
 
+        // aapt resource value: 0x7f050021
+        public const int A1 = 2131034145;
+
+        // aapt resource value: 0x7f05001c
+        public const int a1 = 2131034140;
+
         // aapt resource value: 0x7f050008
         public const int a1Button = 2131099656;
+
+        // aapt resource value: 0x7f050022
+        public const int A2 = 2131034146;
+
+        // aapt resource value: 0x7f05001d
+        public const int a2 = 2131034141;
 
         // aapt resource value: 0x7f050009
         public const int a2Button = 2131099657;
 
+        // aapt resource value: 0x7f050023
+        public const int A3 = 2131034147;
+
+        // aapt resource value: 0x7f05001e
+        public const int a3 = 2131034142;
+
         // aapt resource value: 0x7f05000a
         public const int a3Button = 2131099658;
 
+        // aapt resource value: 0x7f050024
+        public const int A4 = 2131034148;
+
+        // aapt resource value: 0x7f05001f
+        public const int a4 = 2131034143;
+
         // aapt resource value: 0x7f05000b
         public const int a4Button = 2131099659;
+
+        // aapt resource value: 0x7f050016
+        public const int btn1 = 2131034134;
+
+        // aapt resource value: 0x7f050017
+        public const int btn2 = 2131034135;
+
+        // aapt resource value: 0x7f050018
+        public const int btn3 = 2131034136;
+
+        // aapt resource value: 0x7f050019
+        public const int btn4 = 2131034137;
 
         // aapt resource value: 0x7f050012
         public const int buttonFizika = 2131099666;
@@ -209,11 +344,26 @@ public partial class Resource {
         // aapt resource value: 0x7f05000e
         public const int buttonSrpski = 2131099662;
 
+        // aapt resource value: 0x7f050025
+        public const int drpic = 2131034149;
+
         // aapt resource value: 0x7f05000c
         public const int image = 2131099660;
 
+        // aapt resource value: 0x7f05001a
+        public const int imageContainer = 2131034138;
+
+        // aapt resource value: 0x7f050020
+        public const int imageView1 = 2131034144;
+
+        // aapt resource value: 0x7f050015
+        public const int popText = 2131034133;
+
         // aapt resource value: 0x7f050007
         public const int qText = 2131099655;
+
+        // aapt resource value: 0x7f05001b
+        public const int textView = 2131034139;
 
         // aapt resource value: 0x7f050000
         public const int textView1 = 2131099648;
@@ -243,6 +393,12 @@ public partial class Resource {
 
     public partial class Layout {
 
+        // aapt resource value: 0x7f030007
+        public const int activity_info = 2130903047;
+
+        // aapt resource value: 0x7f030006
+        public const int activity_layout = 2130903046;
+
         // aapt resource value: 0x7f030000
         public const int Info = 2130903040;
 
@@ -254,6 +410,12 @@ public partial class Resource {
 
         // aapt resource value: 0x7f030003
         public const int Menu = 2130903043;
+
+        // aapt resource value: 0x7f030005
+        public const int questionLayout = 2130903045;
+
+        // aapt resource value: 0x7f030004
+        public const int SrpskiJezik = 2130903044;
 
         static Layout() {
             global::Android.Runtime.ResourceIdManager.UpdateIdValues();

@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using Android.Content;
-using Android.Database;
-using Android.Database.Sqlite;
 using SQLite;
 
 namespace testovi.Resources
