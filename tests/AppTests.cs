@@ -34,13 +34,21 @@ namespace maliMaturant.Tests
 
 		Activity Start() => Launcher.Program.Start(data);
 
-		SQLiteConnection Db(string file) => new SQLiteConnection(Path.Combine(data, file + ".db3"));
+		// The tests close their own connections, so that only the app's can stay open.
+		T Db<T>(string file, Func<SQLiteConnection, T> use)
+		{
+			using var db = new SQLiteConnection(Path.Combine(data, file + ".db3"));
+			return use(db);
+		}
 
-		int Position(int row) => Db("main").ExecuteScalar<int>("SELECT qNumber FROM Main WHERE id = ?", row);
+		int Position(int row) => Db("main", db => db.ExecuteScalar<int>("SELECT qNumber FROM Main WHERE id = ?", row));
 
-		void Move(int row, int position) => Db("main").Execute("UPDATE Main SET qNumber = ? WHERE id = ?", position, row);
+		void Move(int row, int position) => Db("main", db => db.Execute("UPDATE Main SET qNumber = ? WHERE id = ?", position, row));
 
-		Question[] Bank(string file, string table) => Db(file).Query<Question>("SELECT * FROM " + table + " ORDER BY rowid").ToArray();
+		Question[] Bank(string file, string table) => Db(file, db => db.Query<Question>("SELECT * FROM " + table + " ORDER BY rowid").ToArray());
+
+		// The data folder's files that the process holds open, as /proc lists them.
+		string[] OpenFiles() => Directory.GetFiles("/proc/self/fd").Select(fd => new FileInfo(fd).LinkTarget).Where(t => t?.StartsWith(data) == true).ToArray();
 
 		static void Tap(int id) => Phone.Top.FindViewById(id).PerformClick();
 
@@ -59,8 +67,8 @@ namespace maliMaturant.Tests
 				menu.Views.OfType<Button>().Select(b => b.Text));
 			foreach (var (file, table, count) in new[] { ("matematika", "Matematika", 89), ("srpski", "Srpski", 44), ("kombinovani", "Kombinovani", 60),
 				("istorija", "Istorija", 32), ("geografija", "Geografija", 29), ("fizika", "Fizika", 48), ("hemija", "Hemija", 37) })
-				Assert.Equal(count, Db(file).ExecuteScalar<int>("SELECT count(*) FROM " + table));
-			Assert.Equal(Enumerable.Repeat(1, 7), Db("main").QueryScalars<int>("SELECT qNumber FROM Main ORDER BY id"));
+				Assert.Equal(count, Db(file, db => db.ExecuteScalar<int>("SELECT count(*) FROM " + table)));
+			Assert.Equal(Enumerable.Repeat(1, 7), Db("main", db => db.QueryScalars<int>("SELECT qNumber FROM Main ORDER BY id")));
 
 			Move(3, 5);
 			Start();
@@ -69,8 +77,9 @@ namespace maliMaturant.Tests
 			Assert.Equal(Bank("kombinovani", "Kombinovani")[4].Shown, Shown());
 		}
 
-		// Every quiz opens on its first question; each right answer toasts and moves on, and past
-		// the last question it starts again at question 1.
+		// Every quiz opens on its first question, with four different answers; each right answer
+		// toasts and moves on, and past the last question it starts again at question 1. No
+		// database stays open behind it.
 		[Theory]
 		[InlineData(R.Id.buttonMat, "matematika", "Matematika", 1)]
 		[InlineData(R.Id.buttonSrpski, "srpski", "Srpski", 2)]
@@ -87,6 +96,7 @@ namespace maliMaturant.Tests
 
 			foreach (var question in bank) {
 				Assert.Equal(question.Shown, Shown());
+				Assert.Equal(4, question.Shown.Skip(1).Distinct().Count());
 				Phone.Toast = null;
 				Answer(question.corA);
 				Assert.Equal("Čestitamo! Tačan odgovor!", Phone.Toast);
@@ -94,6 +104,22 @@ namespace maliMaturant.Tests
 			}
 			Assert.Equal(bank[0].Shown, Shown());
 			Assert.Equal(1, Position(row));
+			Assert.Empty(OpenFiles());
+		}
+
+		// Questions whose key once named another answer.
+		[Theory]
+		[InlineData(R.Id.buttonMat, 1, 29, 4)]
+		[InlineData(R.Id.buttonFizika, 6, 39, 1)]
+		public void RightAnswerOfAQuestionIsTakenAsRight(int button, int row, int question, int answer)
+		{
+			Start();
+			Move(row, question);
+			Tap(button);
+
+			Answer(answer);
+
+			Assert.Equal("Čestitamo! Tačan odgovor!", Phone.Toast);
 		}
 
 		[Fact]

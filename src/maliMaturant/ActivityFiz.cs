@@ -32,7 +32,7 @@ namespace maliMaturant
             SetContentView(Resource.Layout.activity_layout);
 
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
-            SQLiteConnection db = new SQLiteConnection(path1);
+            using SQLiteConnection db = new SQLiteConnection(path1);
             // Only fetches the counter; qNum is unused here, since getFromBase reads row 6 itself
             // on every call.
             Main qNumObj = db.Get<Main>(6);
@@ -66,8 +66,8 @@ namespace maliMaturant
         {
             var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "fizika.db3");
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
-            SQLiteConnection db = new SQLiteConnection(path);
-            SQLiteConnection db1 = new SQLiteConnection(path1);
+            using SQLiteConnection db = new SQLiteConnection(path);
+            using SQLiteConnection db1 = new SQLiteConnection(path1);
             // Get throws if row 6 is missing from main.db3.
             Main qNumObj = db1.Get<Main>(6);
             int qNum = qNumObj.qNumber;
@@ -322,7 +322,7 @@ namespace maliMaturant
         {
             /*Incrementing qNumber value from the base*/
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
-            SQLiteConnection db = new SQLiteConnection(path1);
+            using SQLiteConnection db = new SQLiteConnection(path1);
             Main qNumberTest = db.Get<Main>(6);
             int qNum = qNumberTest.qNumber;
             qNum = qNum + 1;

@@ -33,7 +33,7 @@ namespace maliMaturant
             SetContentView(Resource.Layout.activity_layout);
 
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
-            SQLiteConnection db = new SQLiteConnection(path1);
+            using SQLiteConnection db = new SQLiteConnection(path1);
             // This read of row 5 only fetches the counter; the value in qNum is not used here,
             // because getFromBase reads the row again on every call.
             Main qNumObj = db.Get<Main>(5);
@@ -69,8 +69,8 @@ namespace maliMaturant
         {
             var path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "geografija.db3");
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
-            SQLiteConnection db = new SQLiteConnection(path);
-            SQLiteConnection db1 = new SQLiteConnection(path1);
+            using SQLiteConnection db = new SQLiteConnection(path);
+            using SQLiteConnection db1 = new SQLiteConnection(path1);
             // Get throws if row 5 is missing, so main.db3 must already contain that row before
             // this screen opens.
             Main qNumObj = db1.Get<testovi.Resources.MainDB.Main>(5);
@@ -254,7 +254,7 @@ namespace maliMaturant
         {
             /*Incrementing qNumber value from the base*/
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
-            SQLiteConnection db = new SQLiteConnection(path1);
+            using SQLiteConnection db = new SQLiteConnection(path1);
             Main qNumberTest = db.Get<Main>(5);
             int qNum = qNumberTest.qNumber;
             qNum = qNum + 1;

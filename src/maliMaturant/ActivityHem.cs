@@ -36,7 +36,7 @@ namespace maliMaturant
 
 			SetContentView (Resource.Layout.MainSrp);
 
-			var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			// Get throws if row 7 is missing from main.db3.
 			Main main = conn.Get<Main> (7);
 			int q = main.qNumber;
@@ -61,8 +61,8 @@ namespace maliMaturant
 		/// </summary>
 		public string getFromBase(int field)
 		{
-			var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "hemija.db3"), true);
-			var conn2 = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "hemija.db3"), true);
+			using var conn2 = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main main = conn2.Get<Main> (7);
 			int q = main.qNumber;
 
@@ -242,7 +242,7 @@ namespace maliMaturant
 		/// </summary>
 		public void ChangeQuestion()
 		{
-			var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main main = conn.Get<Main> (7);
 			int q = main.qNumber;
 			q++;

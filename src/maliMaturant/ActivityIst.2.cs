@@ -37,7 +37,7 @@ namespace maliMaturant
 			// Set our view from the "main" layout resource
 			SetContentView (Resource.Layout.Main);
 
-			var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			// Get throws if row 9 is missing from main.db3.
 			Main main = conn.Get<Main> (9);
 			int q = main.qNumber;
@@ -62,8 +62,8 @@ namespace maliMaturant
 		/// </summary>
 		public string getFromBase(int field)
 		{
-			var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "istorija.db3"), true);
-			var conn2 = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "istorija.db3"), true);
+			using var conn2 = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main main = conn2.Get<Main> (9);
 			int q = main.qNumber;
 
@@ -243,7 +243,7 @@ namespace maliMaturant
 		/// </summary>
 		public void ChangeQuestion()
 		{
-			var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main main = conn.Get<Main> (9);
 			int q = main.qNumber;
 			q++;

@@ -28,7 +28,7 @@ namespace maliMaturant
 			SetContentView(Resource.Layout.questionLayout);
 
 			// Only checks that row 4 exists. getFromBase reads the number again for each field.
-			var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main read = db.Get<Main>(4);
 			Int32 QNumber = read.qNumber;
 			//set text
@@ -53,8 +53,8 @@ namespace maliMaturant
 		/// </summary>
 		public string getFromBase(int field)
 		{
-			var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "istorija.db3"), true);
-			var dbMain = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "istorija.db3"), true);
+			using var dbMain = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main read = dbMain.Get<Main>(4);
 			Int32 QNumber = read.qNumber;
 			Istorija getKom;
@@ -238,7 +238,7 @@ namespace maliMaturant
 		/// </summary>
 		public void ChangeQuestion()
 		{
-			var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main read = db.Get<Main>(4);
 			Int32 QNumber = read.qNumber;
 			Main updateMain = new Main ();

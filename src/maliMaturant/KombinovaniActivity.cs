@@ -33,7 +33,7 @@ namespace maliMaturant
 
 			// The question number is always taken again inside getFromBase, so this read only
 			// requires that row 3 exists. SQLite-net Get throws when the row is missing.
-			var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main read = db.Get<Main>(3);
 			Int32 QNumber = read.qNumber;
 			//set text
@@ -60,8 +60,8 @@ namespace maliMaturant
 		/// </summary>
 		public string getFromBase(int field)
 		{
-			var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "kombinovani.db3"), true);
-			var dbMain = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "kombinovani.db3"), true);
+			using var dbMain = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main read = dbMain.Get<Main>(3);
 			Int32 QNumber = read.qNumber;
 			Kombinovani getKom;
@@ -227,7 +227,7 @@ namespace maliMaturant
 		/// </summary>
 		public void ChangeQuestion()
 		{
-			var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
+			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main read = db.Get<Main>(3);
 			Int32 QNumber = read.qNumber;
 			Main updateMain = new Main ();

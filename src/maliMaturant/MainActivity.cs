@@ -34,7 +34,7 @@ namespace maliMaturant
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.Main);
 
-            var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
+            using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
             testovi.Resources.MainDB.Main contactMatematika =
                 db.Get<testovi.Resources.MainDB.Main>(1);
@@ -66,8 +66,8 @@ namespace maliMaturant
         /// </summary>
         public String getFromBase(int field)
         {
-            var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "matematika.db3"));
-            var db2 = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
+            using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "matematika.db3"));
+            using var db2 = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
             testovi.Resources.MainDB.Main contactMatematika =
             db2.Get<testovi.Resources.MainDB.Main>(1);
@@ -345,7 +345,7 @@ namespace maliMaturant
         /// </summary>
         public void ChangeQuestion()
         {
-            var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
+            using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
             testovi.Resources.MainDB.Main contactMain =
                 db.Get<testovi.Resources.MainDB.Main>(1);

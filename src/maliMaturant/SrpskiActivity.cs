@@ -33,7 +33,7 @@ namespace maliMaturant
             base.OnCreate(bundle);
             SetContentView(Resource.Layout.SrpskiJezik);
 
-            var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
+            using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
             testovi.Resources.MainDB.Main contactMatematika =
                 db.Get<testovi.Resources.MainDB.Main>(2);
@@ -63,8 +63,8 @@ namespace maliMaturant
         /// </summary>
         public String getFromBase(int field)
         {
-            var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "srpski.db3"));
-            var db2 = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
+            using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "srpski.db3"));
+            using var db2 = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
             testovi.Resources.MainDB.Main contactMatematika =
                 db2.Get<testovi.Resources.MainDB.Main>(2);
@@ -298,7 +298,7 @@ namespace maliMaturant
         /// </summary>
         public void ChangeQuestion()
         {
-            var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
+            using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
             testovi.Resources.MainDB.Main contactMain =
                 db.Get<testovi.Resources.MainDB.Main>(2);

@@ -25,7 +25,7 @@ namespace testovi.Resources
 			string pt = System.IO.Path.Combine(System.Environment.
 				GetFolderPath(System.Environment.SpecialFolder.Personal), "fizika.db3");
 
-			var db = new SQLiteConnection(pt);
+			using var db = new SQLiteConnection(pt);
 
 			// CreateTable leaves an existing table and its rows in place. That is why the
 			// emptiness check below is what stops the questions from being inserted twice.
@@ -33,10 +33,11 @@ namespace testovi.Resources
 
 			// Seeding runs only when the row count is exactly zero. Editing a question, answer or
 			// key below changes only databases created after the edit; a device that already has
-			// rows keeps its old data. Any row at all, even one left from an interrupted first
-			// run, skips the whole block.
+			// rows keeps its old data. Any row at all skips the whole block; the inserts share
+			// one transaction, so an interrupted first run leaves no rows.
 			if (db.Table<Fizika>().Count() == 0)
 			{
+				db.BeginTransaction();
 				{//1
 					// Each question sits in its own brace block, so the local name can be reused
 					// from one block to the next without clashing. Insert order sets the
@@ -442,7 +443,7 @@ namespace testovi.Resources
 					fi.A3 = "Druga sila je usmerena nagore, intenziteta 30N";
 					fi.A4 = "Druga sila je usmerena nagore i ima intenzitet veći od 30N";
 					fi.Q1 = "Na telo deluju dve sile i ono se ravnomerno kreće nagore. Prva sila ima intenzitet 30N i usmerena je nagore. Kakva mora da bude druga sila da bi telo nastavilo da se kreće ravnomerno?";
-					fi.corA = 2;
+					fi.corA = 1;
 					db.Insert(fi);
 				}
 				{//40
@@ -538,6 +539,7 @@ namespace testovi.Resources
 					fi.corA = 3;
 					db.Insert(fi);
 				}
+				db.Commit();
 			}
 			Console.WriteLine("Reading data");
 			// Enumerating the table query runs a SELECT over every row, so this prints all rows,

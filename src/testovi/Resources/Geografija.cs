@@ -65,16 +65,17 @@ namespace testovi.Resources
 			string dbPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "geografija.db3");
 			// The second argument is SQLite-net's storeDateTimeAsTicks flag. This table has no
 			// DateTime columns, so the flag has no effect on it.
-			var db = new SQLiteConnection(dbPath, true);
+			using var db = new SQLiteConnection(dbPath, true);
 
 			// CreateTable creates the table only when it is missing. If the table already exists,
 			// it adds any new columns, so calling it on every run leaves existing rows in place.
 			db.CreateTable<Geografija>();
-			// Seeding runs only when the table is completely empty. If an earlier run stopped
-			// partway, the rows already written are kept and none are added, because the inserts
-			// are not wrapped in a transaction.
+			// Seeding runs only when the table is completely empty. The inserts share one
+			// transaction, so a run that stops partway leaves no rows and the next run seeds
+			// the whole bank.
 			if (db.Table<Geografija>().Count() == 0)
 			{
+				db.BeginTransaction();
 				//1
 				Geografija p = new Geografija();
 				p.A1 = "Kompas";
@@ -365,6 +366,7 @@ namespace testovi.Resources
 				p.Q1 = "Šta je uticalo da se pomorski saobraćaj u Sredozemnom moru naglo razvija od druge polovine XIX veka?";
 				p.corA = 3;
 				db.Insert(p);
+				db.Commit();
 			}
 
 			// Runs on every call, whether or not seeding happened, so the log always shows the

@@ -63,15 +63,16 @@ namespace testovi.Resources
             string dbPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "hemija.db3");
             // The true flag is SQLite-net's storeDateTimeAsTicks. No DateTime columns exist here,
             // so it does not change what is stored.
-            var db = new SQLiteConnection(dbPath, true);
+            using var db = new SQLiteConnection(dbPath, true);
 
             // This does nothing to existing rows. It creates the table only if it is absent and
             // adds any new columns.
             db.CreateTable<Hemija>();
-            // The bank is seeded only when the table has no rows. A non-empty table, even one
-            // filled only partially by an interrupted earlier run, is left as it is.
+            // The bank is seeded only when the table has no rows. A non-empty table is left as it
+            // is; the inserts share one transaction, so an interrupted run leaves no rows.
             if (db.Table<Hemija>().Count() == 0)
             {
+                db.BeginTransaction();
                 // Each question is a new object. Reusing one instance would carry the Id that
                 // Insert sets back onto the object into the next insert.
                 Hemija p = new Hemija();
@@ -418,6 +419,7 @@ namespace testovi.Resources
                 p.corA = 1;
                 db.Insert(p);
 
+                db.Commit();
             }
 
             // Runs whether or not seeding just happened, so the log always reflects what is

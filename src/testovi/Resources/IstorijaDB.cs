@@ -67,7 +67,7 @@ namespace testovi.Resources
             string dbPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "istorija.db3");
             // The second argument makes sqlite-net store DateTime values as ticks. This table has
             // no date columns.
-            var db = new SQLiteConnection(dbPath, true);
+            using var db = new SQLiteConnection(dbPath, true);
             // CreateTable does nothing harmful when the table already exists; rows stored earlier
             // stay in place.
             db.CreateTable<Istorija>();
@@ -77,6 +77,7 @@ namespace testovi.Resources
              */
             if (db.Table<Istorija>().Count() == 0)
             {
+                db.BeginTransaction();
                 // Seeding runs only when the table is completely empty. On a device that already
                 // holds even one row, questions added or edited below are never written, unless
                 // the table is cleared first.
@@ -384,6 +385,7 @@ namespace testovi.Resources
                 item.Q1 = "General Filip Šeridan, heroj američkog građanskog rata (1861-1865), jednom prilikom je rekao: 'Jedini dobri Indijanci, koje sam ja ikada video, bili su mrtvi Indijanci'. Šta je, po tvom mišljenju, motivisalo čoveka koji je stekao slavu ratnog heroja, da izgovori ovakvu rečenicu?";
                 item.corA = 4;
                 db.Insert(item);
+                db.Commit();
             }
             // Reading happens on every call, whether or not rows were just inserted, so the
             // console shows the whole stored bank each time.

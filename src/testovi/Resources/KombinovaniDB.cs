@@ -64,7 +64,7 @@ namespace testovi.Resources
 					Environment.SpecialFolder.Personal), "kombinovani.db3");
 
 			//creates a new SQLite Database
-			var db = new SQLite.SQLiteConnection(dbPath, true);
+			using var db = new SQLite.SQLiteConnection(dbPath, true);
 			// CreateTable creates the table when missing and otherwise only adds columns for new
 			// properties; it never drops or changes existing rows, so editing the seed data below
 			// does not reach devices that already have rows.
@@ -73,6 +73,7 @@ namespace testovi.Resources
 			//Checks if there was any data already set (empty)
 			if (db.Table<Kombinovani>().Count() == 0)
 			{
+				db.BeginTransaction();
 				// Seeding only runs on an empty table, so one leftover row blocks the whole set;
 				// insertion order fixes the AutoIncrement ids, first question gets _id 1, so
 				// reordering or inserting blocks renumbers every later question.
@@ -630,6 +631,7 @@ namespace testovi.Resources
 				newComb.Q1 = "Lekari izbegavaju dužu upotrebu iste vrste antibiotika zbog:";
 				newComb.corA = 1;
 				db.Insert(newComb);
+				db.Commit();
 			}
 
 			// Reading always runs, whether or not seeding happened, so the console shows the

@@ -37,7 +37,7 @@ namespace testovi.Resources
 					Environment.SpecialFolder.Personal), "main.db3");
 
 			//creates a new SQLite Database
-			var db = new SQLite.SQLiteConnection(dbPath, true);
+			using var db = new SQLite.SQLiteConnection(dbPath, true);
 			// Creates the table only if missing; existing rows are kept across calls.
 			db.CreateTable<Main>();
 

@@ -19,7 +19,7 @@ namespace testovi.Resources
 			Console.WriteLine ("Creating database, if it doesn't already exist");
 
 			string path = Path.Combine (Environment.GetFolderPath(Environment.SpecialFolder.Personal), "matematika.db3");
-			var db = new SQLiteConnection (path, storeDateTimeAsTicks: true);
+			using var db = new SQLiteConnection (path, storeDateTimeAsTicks: true);
 
 			if (!DBCheck.TableExists<Matematika> (db)) {
 				db.CreateTable<Matematika> ();
@@ -29,6 +29,7 @@ namespace testovi.Resources
 			// inserted, so a table left partly filled is not topped up. Emptying the table is the
 			// only way to make this block run again.
 			if (db.Table<Matematika> ().Count () == 0){
+				db.BeginTransaction();
 				// Every question follows one pattern: four answer texts A1 to A4, the question
 				// text Q1, and corA as the 1-based number of the correct answer. For example, corA
 				// = 1 points to A1 and corA = 4 points to A4. Keep corA in the range 1 to 4 and
@@ -320,7 +321,7 @@ namespace testovi.Resources
 				m.A3 = "Zbir svih uglova pravougaonika je pun ugao";
 				m.A4 = "Najmanja mera tupog ugla je 91 stepen";
 				m.Q1 = "Koja je tvrdnja netačna?";
-				m.corA = 1;
+				m.corA = 4;
 				db.Insert (m);
 				// 30
 				m = new Matematika ();
@@ -452,7 +453,7 @@ namespace testovi.Resources
 				m.A1 = "-5/4; -11/10; 0,2; 1/2";
 				m.A2 = "1/2; 0,2; -5/4; -11/10";
 				m.A3 = "1/2; 0,2; -11/10; -5/4";
-				m.A4 = "-5/4; -11/10; 0,2; 1/2";
+				m.A4 = "-11/10; -5/4; 0,2; 1/2";
 				m.Q1 = "Gde je poredak takav da su brojevi uređeni od najmanjeg do najvećeg?";
 				m.corA = 1;
 				db.Insert (m);
@@ -905,6 +906,7 @@ namespace testovi.Resources
 				m.corA = 2;
 				// 200 × 1,1 = 220, and 220 × 0,9 = 198, which is A2.
 				db.Insert (m);
+				db.Commit();
 			}
 
 			// Logs the id and the first answer of every row, whether the rows were just seeded or

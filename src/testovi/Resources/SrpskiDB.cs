@@ -66,17 +66,18 @@ namespace testovi.Resources
             // The file sits in the app's personal folder, so it survives restarts and lives as
             // long as the app's data does.
             string dbPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "srpski.db3");
-            var db = new SQLiteConnection(@dbPath);
+            using var db = new SQLiteConnection(@dbPath);
             // CreateTable only adds the table or its missing columns when they don't exist yet.
             // Existing rows are kept, so calling it again does no harm.
             db.CreateTable<Srpski>();
 
             // Seeding happens only when the table is completely empty. A table that holds even one
             // row is left alone, so editing the questions below never reaches an existing install
-            // unless its data is cleared. The count check and the inserts are not in one
-            // transaction.
+            // unless its data is cleared. The inserts share one transaction, so a run that stops
+            // partway leaves no rows.
             if (db.Table<Srpski>().Count() == 0 )
             {
+                db.BeginTransaction();
                 // One variable is reused for every row. Each block starts with a new object, so no
                 // value from the previous question carries over.
                 Srpski s;
@@ -88,9 +89,8 @@ namespace testovi.Resources
                 s.A4 = "Strožija";
                 s.Q1 = "Koji je pridev pravilno napisan?";
                 s.corA = 3;
-                // Each Insert runs as its own statement, outside any shared transaction. If one
-                // fails partway, the rows before it stay, the table is no longer empty, and the
-                // rest are never added on later runs.
+                // Each Insert runs inside the transaction begun above. If one fails partway, the
+                // rows before it are rolled back too, so the next run seeds the whole bank.
                 db.Insert(s);
 
                 s = new Srpski();
@@ -115,7 +115,7 @@ namespace testovi.Resources
                 s.A1 = "raz- + širiti = raširiti";
                 s.A2 = "raz- + ljutiti = rasljutiti";
                 s.A3 = "pod- + činiti = počiniti";
-                s.A4 = "iz- + čeprkati = isčeprkati";
+                s.A4 = "iz- + čeprkati = iščeprkati";
                 s.Q1 = "U kojoj rečenici je dodavanje prefiksa (iz-, raz-, od-, pod-) nepravilno izvšreno na date glagole? Vodi računa o glasovnim promenama koje se vrše pri spajanju prefiksa sa glagolom.";
                 s.corA = 2;
                 db.Insert(s);
@@ -471,15 +471,15 @@ namespace testovi.Resources
                 s.corA = 4;
                 db.Insert(s);
 
-                // A1 and A3 hold the same text here, and corA points to A1.
                 s = new Srpski();
                 s.A1 = "Biografije";
                 s.A2 = "Dnevnika";
-                s.A3 = "Biografije";
+                s.A3 = "Putopisa";
                 s.A4 = "Autobiografije";
                 s.Q1 = "Kojoj književnonaučnoj vrsti pripada delo iz kojeg je preuzet dati odlomak?";
                 s.corA = 1;
                 db.Insert(s);
+                db.Commit();
             }
 
             // This reads back every stored row and logs its key with the first answer, whether or
