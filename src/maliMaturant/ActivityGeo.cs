@@ -41,7 +41,7 @@ namespace maliMaturant
 
 
             /*fetching from the database*/
-            TextView questionLabel = (TextView)FindViewById(Resource.Id.textView1);
+            TextView questionLabel = FindViewById<TextView>(Resource.Id.textView1);
             Button btn1 = FindViewById<Button>(Resource.Id.A1);
             Button btn2 = FindViewById<Button>(Resource.Id.A2);
             Button btn3 = FindViewById<Button>(Resource.Id.A3);
@@ -266,7 +266,7 @@ namespace maliMaturant
             db.Update(m);
 
             /*fetching from the database*/
-            TextView questionLabel = (TextView)FindViewById(Resource.Id.textView1);
+            TextView questionLabel = FindViewById<TextView>(Resource.Id.textView1);
             Button btn1 = FindViewById<Button>(Resource.Id.A1);
             Button btn2 = FindViewById<Button>(Resource.Id.A2);
             Button btn3 = FindViewById<Button>(Resource.Id.A3);

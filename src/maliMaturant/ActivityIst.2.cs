@@ -42,7 +42,7 @@ namespace maliMaturant
 			Main main = conn.Get<Main> (9);
 			int q = main.qNumber;
 
-			TextView q_tv = (TextView) FindViewById(Resource.Id.qText);
+			TextView q_tv = FindViewById<TextView> (Resource.Id.qText);
 			Button a1 = FindViewById<Button> (Resource.Id.a1Button);
 			Button a2 = FindViewById<Button> (Resource.Id.a2Button);
 			Button a3 = FindViewById<Button> (Resource.Id.a3Button);
@@ -254,7 +254,7 @@ namespace maliMaturant
 			// closes.
 			conn.Update (me);
 
-			TextView q_tv = (TextView) FindViewById(Resource.Id.qText);
+			TextView q_tv = FindViewById<TextView> (Resource.Id.qText);
 			Button a1 = FindViewById<Button> (Resource.Id.a1Button);
 			Button a2 = FindViewById<Button> (Resource.Id.a2Button);
 			Button a3 = FindViewById<Button> (Resource.Id.a3Button);
