@@ -186,7 +186,7 @@ namespace maliMaturant
             return "";
         }
 
-        [Java.Interop.ExportAttribute("a1Click")]
+        [Java.Interop.Export("a1Click")]
         public void a1Click(View v)
         {
             // The four handlers differ only in which answer number they accept. When the answer is
@@ -231,7 +231,7 @@ namespace maliMaturant
             }
         }
 
-        [Java.Interop.ExportAttribute("a2Click")]
+        [Java.Interop.Export("a2Click")]
         public void a2Click(View v)
         {
             if (corAns == "2")
@@ -267,7 +267,7 @@ namespace maliMaturant
             }
         }
 
-        [Java.Interop.ExportAttribute("a3Click")]
+        [Java.Interop.Export("a3Click")]
         public void a3Click(View v)
         {
             if (corAns == "3")
@@ -303,7 +303,7 @@ namespace maliMaturant
             }
         }
 
-        [Java.Interop.ExportAttribute("a4Click")]
+        [Java.Interop.Export("a4Click")]
         public void a4Click(View v)
         {
             if (corAns == "4")

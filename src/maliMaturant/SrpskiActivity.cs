@@ -143,7 +143,7 @@ namespace maliMaturant
             return "";
         }
 
-        [Java.Interop.ExportAttribute("a1Click")]
+        [Java.Interop.Export("a1Click")]
         public void a1Click(View v)
         {
             // A right answer advances at once. A wrong one shows the right answer's text first,
@@ -184,7 +184,7 @@ namespace maliMaturant
             }
         }
 
-        [Java.Interop.ExportAttribute("a2Click")]
+        [Java.Interop.Export("a2Click")]
         public void a2Click(View v)
         {
             if (corAns == "2")
@@ -220,7 +220,7 @@ namespace maliMaturant
             }
         }
 
-        [Java.Interop.ExportAttribute("a3Click")]
+        [Java.Interop.Export("a3Click")]
         public void a3Click(View v)
         {
             if (corAns == "3")
@@ -256,7 +256,7 @@ namespace maliMaturant
             }
         }
 
-        [Java.Interop.ExportAttribute("a4Click")]
+        [Java.Interop.Export("a4Click")]
         public void a4Click(View v)
         {
             if (corAns == "4")
