@@ -255,8 +255,8 @@ namespace maliMaturant
             /*Incrementing qNumber value from the base*/
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
             using SQLiteConnection db = new SQLiteConnection(path1);
-            Main qNumberTest = db.Get<Main>(5);
-            int qNum = qNumberTest.qNumber;
+            Main qNumObj = db.Get<Main>(5);
+            int qNum = qNumObj.qNumber;
             qNum = qNum + 1;
             Main m = new Main();
             m.qNumber = qNum;

@@ -79,9 +79,9 @@ namespace maliMaturant
 			Console.WriteLine ("qNumber is: " + q);
 			// The counter is the primary key, so row ids 1 to 36 must exist in istorija.db3, or
 			// Get throws.
-			testovi.Resources.IstorijaDB.Istorija f = conn.Get<testovi.Resources.IstorijaDB.Istorija> (q);
+			testovi.Resources.IstorijaDB.Istorija i = conn.Get<testovi.Resources.IstorijaDB.Istorija> (q);
 			if (field == 1) {
-				int qq = f.qNumber;
+				int qq = i.qNumber;
 
 				// Only the record whose qNumber is 31 has a picture. Every other record sets
 				// zeroimg to clear the old one.
@@ -94,18 +94,18 @@ namespace maliMaturant
 				}
 
 
-				return f.A1;
+				return i.A1;
 			}
 			else if (field == 2)
-				return f.A2;
+				return i.A2;
 			else if (field == 3)
-				return f.A3;
+				return i.A3;
 			else if (field == 4) 
-				return f.A4;
+				return i.A4;
 			else if (field == 5)
-				return f.Q1;
+				return i.Q1;
 			else if (field == 6)
-				return f.corA.ToString ();
+				return i.corA.ToString ();
 			else
 				return "";
 		}

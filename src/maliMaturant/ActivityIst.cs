@@ -57,7 +57,7 @@ namespace maliMaturant
 			using var dbMain = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			Main read = dbMain.Get<Main>(4);
 			Int32 QNumber = read.qNumber;
-			Istorija getKom;
+			Istorija getIst;
 			// History has 32 questions, so a stored 33 is reset to 1 and saved. Rows 1 to 32 must
 			// exist in istorija.db3.
 			if (QNumber > 32) {
@@ -69,7 +69,7 @@ namespace maliMaturant
 			}
 			Console.WriteLine ("qNumber is: " + QNumber);
 			// Looked up by primary key. A missing key makes Get throw.
-			getKom = db.Get<Istorija>(QNumber);
+			getIst = db.Get<Istorija>(QNumber);
 			switch (field) {
 			case 1:
 				// Questions 9 to 13, 21 and 31 each have their own picture, ist1 to ist7 in that
@@ -101,18 +101,18 @@ namespace maliMaturant
 					ImageView getImage = FindViewById<ImageView> (Resource.Id.imageView1);
 					getImage.SetImageResource (Resource.Drawable.page);
 				}
-				return getKom.A1;
+				return getIst.A1;
 			case 2:
-				return getKom.A2;
+				return getIst.A2;
 			case 3:
-				return getKom.A3;
+				return getIst.A3;
 			case 4:
-				return getKom.A4;
+				return getIst.A4;
 			case 5:
-				return getKom.Q1;
+				return getIst.Q1;
 			case 6:
 				// Turned into text for the "1" to "4" comparisons in the click handlers.
-				return getKom.corA.ToString();
+				return getIst.corA.ToString();
 			}
 			return "";
 		}

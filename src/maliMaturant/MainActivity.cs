@@ -36,10 +36,10 @@ namespace maliMaturant
 
             using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
-            testovi.Resources.MainDB.Main contactMatematika =
+            testovi.Resources.MainDB.Main contactMain =
                 db.Get<testovi.Resources.MainDB.Main>(1);
 
-            int qNumber = contactMatematika.qNumber;
+            int qNumber = contactMain.qNumber;
 
             var contactText = FindViewById<TextView>(Resource.Id.popText);
             Button button1 = FindViewById<Button>(Resource.Id.btn1);
@@ -69,9 +69,9 @@ namespace maliMaturant
             using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "matematika.db3"));
             using var db2 = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
-            testovi.Resources.MainDB.Main contactMatematika =
+            testovi.Resources.MainDB.Main contactMain =
             db2.Get<testovi.Resources.MainDB.Main>(1);
-            int qNumber = contactMatematika.qNumber;
+            int qNumber = contactMain.qNumber;
             // Position 90 and above wraps back to the first question and the reset is stored.
             // After question 89 is answered, ChangeQuestion stores 90, and this check turns it
             // into 1 before any question row is read.
@@ -90,7 +90,7 @@ namespace maliMaturant
             System.Console.WriteLine("qNumber is: " + qNumber);
             // The question row key is the stored position itself, so question rows are expected
             // under keys 1 to 89.
-            var contactMatematika1 = db.Get<testovi.Resources.MatematikaDB.Matematika>(qNumber);
+            var contactMatematika = db.Get<testovi.Resources.MatematikaDB.Matematika>(qNumber);
 
             if (field == 1) //getting A1
             {
@@ -158,29 +158,29 @@ namespace maliMaturant
                     imageView.SetImageResource(Resource.Drawable.icon);
                 }
 
-                return contactMatematika1.A1;
+                return contactMatematika.A1;
             }
             else if (field == 2)
             {
-                return contactMatematika1.A2;
+                return contactMatematika.A2;
             }
             else if (field == 3)
             {
-                return contactMatematika1.A3;
+                return contactMatematika.A3;
             }
             else if (field == 4)
             {
-                return contactMatematika1.A4;
+                return contactMatematika.A4;
             }
             else if(field == 5)
             {
-                return contactMatematika1.Q1;
+                return contactMatematika.Q1;
             }
             else if(field == 6)
             {
                 // corA is turned into text so it can be compared with the string cases in the
                 // click handlers. A value outside 1 to 4 matches no button.
-                return contactMatematika1.corA.ToString();
+                return contactMatematika.corA.ToString();
             }
 
             return "";

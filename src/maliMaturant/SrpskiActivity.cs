@@ -35,10 +35,10 @@ namespace maliMaturant
 
             using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
-            testovi.Resources.MainDB.Main contactMatematika =
+            testovi.Resources.MainDB.Main contactMain =
                 db.Get<testovi.Resources.MainDB.Main>(2);
 
-            int qNumber = contactMatematika.qNumber;
+            int qNumber = contactMain.qNumber;
 
             var contactText = FindViewById<TextView>(Resource.Id.popText);
             Button button1 = FindViewById<Button>(Resource.Id.btn1);
@@ -66,9 +66,9 @@ namespace maliMaturant
             using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "srpski.db3"));
             using var db2 = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
-            testovi.Resources.MainDB.Main contactMatematika =
+            testovi.Resources.MainDB.Main contactMain =
                 db2.Get<testovi.Resources.MainDB.Main>(2);
-            int qNumber = contactMatematika.qNumber;
+            int qNumber = contactMain.qNumber;
             // There are 44 questions here. After question 44, the stored value 45 is reset to 1
             // and saved, so question 44 itself is still shown with its picture.
             if (qNumber > 44)
@@ -84,7 +84,7 @@ namespace maliMaturant
 
             System.Console.WriteLine("qNumber is: " + qNumber);
             // The question row key is the position itself, from 1 to 44.
-            var contactMatematika1 = db.Get<testovi.Resources.SrpskiDB.Srpski>(qNumber);
+            var contactSrpski = db.Get<testovi.Resources.SrpskiDB.Srpski>(qNumber);
 
             if (field == 1) //getting A1
             {
@@ -116,28 +116,28 @@ namespace maliMaturant
                     imageView.SetImageResource(Resource.Drawable.icon);
                 }
 
-                return contactMatematika1.A1;
+                return contactSrpski.A1;
             }
             else if (field == 2)
             {
-                return contactMatematika1.A2;
+                return contactSrpski.A2;
             }
             else if (field == 3)
             {
-                return contactMatematika1.A3;
+                return contactSrpski.A3;
             }
             else if (field == 4)
             {
-                return contactMatematika1.A4;
+                return contactSrpski.A4;
             }
             else if (field == 5)
             {
-                return contactMatematika1.Q1;
+                return contactSrpski.Q1;
             }
             else if (field == 6)
             {
                 // Turned into text for the string comparisons in the click handlers.
-                return contactMatematika1.corA.ToString();
+                return contactSrpski.corA.ToString();
             }
 
             return "";

@@ -56,24 +56,24 @@ namespace testovi.Resources
 					db.Insert(fi);
 				}
 				{//2
-					Fizika men = new Fizika();
-					men.A1 = "Kompas";
-					men.A2 = "Žiroskop";
-					men.A3 = "Atlas";
-					men.A4 = "Barometar";
-					men.Q1 = "Koji instrument se koristi za određivanje strana sveta?";
-					men.corA = 1;
-					db.Insert(men);
+					Fizika fi = new Fizika();
+					fi.A1 = "Kompas";
+					fi.A2 = "Žiroskop";
+					fi.A3 = "Atlas";
+					fi.A4 = "Barometar";
+					fi.Q1 = "Koji instrument se koristi za određivanje strana sveta?";
+					fi.corA = 1;
+					db.Insert(fi);
 				}
 				{//3
-					Fizika svet = new Fizika();
-					svet.A1 = "Sila otpora sredine";
-					svet.A2 = "Sila potiska";
-					svet.A3 = "Gravitaciona sila";
-					svet.A4 = "Sila trenja";
-					svet.Q1 = "Koja sila deluje u suprotnom pravcu od kretanja tela pri slobodnom padu?";
-					svet.corA = 1;
-					db.Insert(svet);
+					Fizika fi = new Fizika();
+					fi.A1 = "Sila otpora sredine";
+					fi.A2 = "Sila potiska";
+					fi.A3 = "Gravitaciona sila";
+					fi.A4 = "Sila trenja";
+					fi.Q1 = "Koja sila deluje u suprotnom pravcu od kretanja tela pri slobodnom padu?";
+					fi.corA = 1;
+					db.Insert(fi);
 				}
 				{//4
 					Fizika fi = new Fizika();

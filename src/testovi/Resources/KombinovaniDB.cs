@@ -641,10 +641,10 @@ namespace testovi.Resources
 			// enumerates it.
 			var table = db.Table<Kombinovani>();
 
-			foreach (var main in table)
+			foreach (var s in table)
 			{
 				// Only the id and A1 are printed; an empty table prints nothing after the heading.
-				Console.WriteLine(main.Id + " " + main.A1);
+				Console.WriteLine(s.Id + " " + s.A1);
 			}
 		}
 	}

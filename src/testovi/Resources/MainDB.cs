@@ -46,33 +46,33 @@ namespace testovi.Resources
 			{
 				// Seven rows are inserted, each with qNumber 1, taking ids 1 to 7; any remaining
 				// row prevents reseeding.
-				Main newComb = new Main();
-				newComb.qNumber = 1;
-				db.Insert(newComb);
+				Main newMain = new Main();
+				newMain.qNumber = 1;
+				db.Insert(newMain);
 
-				newComb = new Main();
-				newComb.qNumber = 1;
-				db.Insert(newComb);
+				newMain = new Main();
+				newMain.qNumber = 1;
+				db.Insert(newMain);
 
-				newComb = new Main();
-				newComb.qNumber = 1;
-				db.Insert(newComb);
+				newMain = new Main();
+				newMain.qNumber = 1;
+				db.Insert(newMain);
 
-				newComb = new Main();
-				newComb.qNumber = 1;
-				db.Insert(newComb);
+				newMain = new Main();
+				newMain.qNumber = 1;
+				db.Insert(newMain);
 
-				newComb = new Main();
-				newComb.qNumber = 1;
-				db.Insert(newComb);
+				newMain = new Main();
+				newMain.qNumber = 1;
+				db.Insert(newMain);
 
-				newComb = new Main();
-				newComb.qNumber = 1;
-				db.Insert(newComb);
+				newMain = new Main();
+				newMain.qNumber = 1;
+				db.Insert(newMain);
 
-				newComb = new Main();
-				newComb.qNumber = 1;
-				db.Insert(newComb);
+				newMain = new Main();
+				newMain.qNumber = 1;
+				db.Insert(newMain);
 			}
 
 			Console.WriteLine("Reading data");
