@@ -33,10 +33,8 @@ namespace maliMaturant
 
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
             using SQLiteConnection db = new SQLiteConnection(path1);
-            // Only fetches the counter; qNum is unused here, since getFromBase reads row 6 itself
-            // on every call.
-            Main qNumObj = db.Get<Main>(6);
-            int qNum = qNumObj.qNumber;
+            // Only reads row 6, which must exist; getFromBase reads it again itself on every call.
+            db.Get<Main>(6);
 
 
             /*fetching from the database*/

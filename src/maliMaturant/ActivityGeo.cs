@@ -34,10 +34,9 @@ namespace maliMaturant
 
             var path1 = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3");
             using SQLiteConnection db = new SQLiteConnection(path1);
-            // This read of row 5 only fetches the counter; the value in qNum is not used here,
-            // because getFromBase reads the row again on every call.
-            Main qNumObj = db.Get<Main>(5);
-            int qNum = qNumObj.qNumber;
+            // This read of row 5 only requires that the row exists, because getFromBase reads the
+            // row again on every call.
+            db.Get<Main>(5);
 
 
             /*fetching from the database*/

@@ -38,8 +38,7 @@ namespace maliMaturant
 
 			using var conn = new SQLiteConnection (System.IO.Path.Combine(System.Environment.GetFolderPath (System.Environment.SpecialFolder.Personal), "main.db3"), true);
 			// Get throws if row 7 is missing from main.db3.
-			Main main = conn.Get<Main> (7);
-			int q = main.qNumber;
+			conn.Get<Main> (7);
 
 			TextView q_tv = FindViewById<TextView> (Resource.Id.qText);
 			Button a1 = FindViewById<Button> (Resource.Id.a1Button);

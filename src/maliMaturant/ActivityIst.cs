@@ -29,8 +29,7 @@ namespace maliMaturant
 
 			// Only checks that row 4 exists. getFromBase reads the number again for each field.
 			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
-			Main read = db.Get<Main>(4);
-			Int32 QNumber = read.qNumber;
+			db.Get<Main>(4);
 			//set text
 			TextView textView = FindViewById<TextView> (Resource.Id.textView);
 			Button button = FindViewById<Button> (Resource.Id.a1);

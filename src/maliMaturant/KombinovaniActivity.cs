@@ -34,8 +34,7 @@ namespace maliMaturant
 			// The question number is always taken again inside getFromBase, so this read only
 			// requires that row 3 exists. SQLite-net Get throws when the row is missing.
 			using var db = new SQLiteConnection(System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "main.db3"), true);
-			Main read = db.Get<Main>(3);
-			Int32 QNumber = read.qNumber;
+			db.Get<Main>(3);
 			//set text
 			TextView textView = FindViewById<TextView> (Resource.Id.textView);
 			Button button = FindViewById<Button> (Resource.Id.a1);

@@ -35,10 +35,7 @@ namespace maliMaturant
 
             using var db = new SQLiteConnection(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments), "main.db3"));
 
-            testovi.Resources.MainDB.Main contactMain =
-                db.Get<testovi.Resources.MainDB.Main>(2);
-
-            int qNumber = contactMain.qNumber;
+            db.Get<testovi.Resources.MainDB.Main>(2);
 
             var contactText = FindViewById<TextView>(Resource.Id.popText);
             Button button1 = FindViewById<Button>(Resource.Id.btn1);
