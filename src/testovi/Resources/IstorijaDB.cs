@@ -81,7 +81,7 @@ namespace testovi.Resources
                 // Seeding runs only when the table is completely empty. On a device that already
                 // holds even one row, questions added or edited below are never written, unless
                 // the table is cleared first.
-                var item = new Istorija(); // NAPRAVI IME JEDNO ZA SVA PITANJA
+                var item = new Istorija();
                 item.A1 = "Stari vek";
                 item.A2 = "Srednji vek";
                 item.A3 = "Novi vek";

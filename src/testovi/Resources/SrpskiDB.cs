@@ -66,7 +66,7 @@ namespace testovi.Resources
             // The file sits in the app's personal folder, so it survives restarts and lives as
             // long as the app's data does.
             string dbPath = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), "srpski.db3");
-            using var db = new SQLiteConnection(@dbPath);
+            using var db = new SQLiteConnection(dbPath);
             // CreateTable only adds the table or its missing columns when they don't exist yet.
             // Existing rows are kept, so calling it again does no harm.
             db.CreateTable<Srpski>();
